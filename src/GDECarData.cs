@@ -1,0 +1,4 @@
+public class GDECarData
+{
+    public int isbgm;
+}

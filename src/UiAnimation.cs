@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class UiAnimation : MonoBehaviour
+{
+    public void StartPlay()
+    {
+        gameObject.SetActive(true);
+    }
+}
