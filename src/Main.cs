@@ -4,7 +4,7 @@ public class Main
 {
     private static Main sington = new();
 
-    private Dictionary<string, object> gameDate = new()
+    private Dictionary<string, object> gameData = new()
     {
         { "car1", new GDECarData() },
         { "car2", new GDECarData { isbgm = 1 } }
@@ -17,9 +17,9 @@ public class Main
         return sington;
     }
 
-    public Dictionary<string, object> GetGameDate()
+    public Dictionary<string, object> GetGameData()
     {
-        return gameDate;
+        return gameData;
     }
 
     public UserData GetUserData()
