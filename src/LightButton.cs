@@ -29,7 +29,7 @@ public class LightButton : MonoBehaviour
     void Start()
     {
         // Opentrumpet reads cardata, so this lookup must have run before the horn is pressed.
-        DictionaryExtensions.TryGetCustom<string, object, GDECarData>(Main.Sington().GetGameData(), Main.Sington().GetUserData().nowcar, out cardata);
+        Main.Sington().GetGameData().TryGetCustom(Main.Sington().GetUserData().nowcar, out cardata);
     }
 
     public void Opentrumpet()

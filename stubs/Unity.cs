@@ -58,7 +58,7 @@ namespace GameDataEditor
 {
     public static class DictionaryExtensions
     {
-        public static bool TryGetCustom<TKey, TValue, TCustom>(Dictionary<TKey, TValue> dict, TKey key, out TCustom result)
+        public static bool TryGetCustom<TKey, TValue, TCustom>(this Dictionary<TKey, TValue> dict, TKey key, out TCustom result)
         {
             bool found = dict.TryGetValue(key, out TValue value);
             result = value is TCustom custom ? custom : default;
